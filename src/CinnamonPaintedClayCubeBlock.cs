@@ -1,0 +1,18 @@
+using Eco.Core.Serialization;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Plants;
+using Eco.Shared.Serialization;
+using Eco.Shared.Utils;
+using Eco.World.Blocks;
+namespace Eco.Mods.TechTree
+{
+	[Serialized, Wall, Constructed, Solid]
+    [IsForm(typeof(CubeFormType), typeof(CinnamonPaintedClayItem))]
+    public partial class CinnamonPaintedClayCubeBlock : Block, IRepresentsItem
+    {
+        /// <summary>
+        /// The cube form returns the base cinnamon item when it is picked up.
+        /// </summary>
+        public System.Type RepresentedItemType { get { return typeof(CinnamonPaintedClayItem); } }
+    }
+}

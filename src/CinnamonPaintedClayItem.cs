@@ -1,0 +1,53 @@
+using System;
+using Eco.Core.Items;
+using Eco.Core.Serialization;
+using Eco.Gameplay.Blocks;
+using Eco.Gameplay.Components;
+using Eco.Gameplay.Housing;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Objects;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Plants;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.Shared.Localization;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using Eco.Shared.Services;
+using Eco.Shared.Utils;
+using Eco.Shared.View;
+using Eco.Shared.Voxel;
+using Eco.World.Blocks;
+namespace Eco.Mods.TechTree
+{
+    [Serialized]
+    [LocDisplayName("Cinnamon Painted Clay")]
+    [MaxStackSize(20), Weight(1000)]
+    [Ecopedia("Blocks", "Building Materials", createAsSubPage: true)]
+    [Currency]
+    [Tag("Currency")]
+    [Tag("Constructable")]
+    [Tier(2, true)]
+    public partial class CinnamonPaintedClayItem : BlockItem<CinnamonPaintedClayBlock>
+    {
+        /// <summary>
+        /// The description string is also the localization key.
+        /// </summary>
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Clay Painted Cinnamon"); } }
+        /// <summary>
+        /// False keeps the block from being placed on wall faces.
+        /// </summary>
+        public override bool CanStickToWalls { get { return false; } }
+        /// <summary>
+        /// Pile visuals run from Stacked1 (smallest) to Stacked4 (fullest). Only Stacked4 is marked
+        /// Wall.
+        /// </summary>
+        public override System.Type[] BlockTypes => blockTypes;
+        private static System.Type[] blockTypes = new System.Type[]
+        {
+            typeof(CinnamonPaintedClayStacked1Block),
+            typeof(CinnamonPaintedClayStacked2Block),
+            typeof(CinnamonPaintedClayStacked3Block),
+            typeof(CinnamonPaintedClayStacked4Block),
+        };
+    }
+}
