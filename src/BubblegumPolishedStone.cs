@@ -27,7 +27,6 @@ using Eco.Shared.View;
 using Eco.Shared.Items;
 using Eco.World;
 using Eco.World.Blocks;
-using Gameplay.Systems.TextLinks;
 using Eco.EM.Artistry;
 
 namespace Eco.Mods.TechTree
@@ -72,6 +71,14 @@ namespace Eco.Mods.TechTree
         /// changes the stacking for every Bubblegum item.
         /// </summary>
         public override Type[] BlockTypes => blockTypes;
+    }
+
+    [Serialized]
+    [Solid, Wall, Constructed]
+    [BlockTier(2)]
+    public class BubblegumPolishedStoneBlock : Block, IRepresentsItem
+    {
+        public Type RepresentedItemType => typeof(BubblegumPolishedStoneItem);
     }
     /// <summary>
     /// The IsForm link ties the cube shape to the item, so choosing the cube form when placing the
@@ -525,13 +532,4 @@ namespace Eco.Mods.TechTree
     {
         public Type RepresentedItemType => typeof(DarkBrownPolishedStoneItem);
     }
-
-    [Serialized, Solid]
-    public class DarkBrownPolishedStoneStacked1Block : PickupableBlock { }
-    [Serialized, Solid]
-    public class DarkBrownPolishedStoneStacked2Block : PickupableBlock { }
-    [Serialized, Solid]
-    public class DarkBrownPolishedStoneStacked3Block : PickupableBlock { }
-    [Serialized, Solid, Wall]
-    public class DarkBrownPolishedStoneStacked4Block : PickupableBlock { }
 }

@@ -266,7 +266,7 @@ namespace Eco.Mods.TechTree
     [Serialized]
     public class PinkPaintedClayItem : BlockItem<PinkPaintedClayBlock>
     {
-        public override LocString DisplayDescription => Localizer.DoStr("Clay Polished Pink");
+        public override LocString DisplayDescription => Localizer.DoStr("Clay Painted Pink");
 
         public override bool CanStickToWalls => false;
         /// <summary>

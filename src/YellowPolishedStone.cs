@@ -21,43 +21,6 @@ namespace Eco.Mods.TechTree
     using Eco.Gameplay.Components;
     
     [Serialized]
-    [LocDisplayName("Yellow Polished Stone")]
-    [MaxStackSize(20)]
-    [Weight(1000)]
-    [Ecopedia("Blocks", "Building Materials", createAsSubPage: true, display: InPageTooltip.DynamicTooltip)]
-    [Currency]
-    [Tag("Currency")]
-    [Tag("Constructable")]
-    [Tier(2)]
-    public partial class YellowPolishedStoneItem : BlockItem<YellowPolishedStoneBlock>
-    {
-        /// <summary>
-        /// The Stacked1 to Stacked4 types are declared in YellowPolishedStone1_2.cs, so that file
-        /// must stay in the build for these typeof references to compile.
-        /// </summary>
-        private static Type[] blockTypes = new Type[]
-        {
-            typeof(YellowPolishedStoneStacked1Block),
-            typeof(YellowPolishedStoneStacked2Block),
-            typeof(YellowPolishedStoneStacked3Block),
-            typeof(YellowPolishedStoneStacked4Block),
-        };
-
-        /// <summary>
-        /// Separate description literal; keep it in step with the display name on a rename.
-        /// </summary>
-        public override LocString DisplayDescription { get { return Localizer.DoStr("Stone Polished Yellow"); } }
-        /// <summary>
-        /// False keeps the Yellow stone off wall faces.
-        /// </summary>
-        public override bool CanStickToWalls         { get { return false; } }
-        /// <summary>
-        /// Returns the shared static array, not a copy.
-        /// </summary>
-        public override Type[] BlockTypes             { get { return blockTypes; } }
-    }
-
-    [Serialized]
     [Solid]
     [Wall]
     [Constructed]
