@@ -497,11 +497,7 @@ namespace Eco.Mods.TechTree
     [Tier(2)]
     public class DarkBrownPolishedStoneItem : BlockItem<DarkBrownPolishedStoneBlock>
     {
-        /// <summary>
-        /// The description writes DarkBrown as one word, unlike the display name with a space, so
-        /// text searches for "Dark Brown" will not match the description.
-        /// </summary>
-        public override LocString DisplayDescription { get { return Localizer.DoStr("Stone Polished DarkBrown"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Stone Polished Dark Brown"); } }
         public override bool CanStickToWalls => false;
 
         /// <summary>

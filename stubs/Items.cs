@@ -16,17 +16,14 @@ namespace Eco.Gameplay.Items
     }
 
     /// <summary>
-    /// An item that places a block of type TBlock.
+    /// An item that places a block. The host reads its members through this type.
     /// </summary>
-    public class BlockItem<TBlock> where TBlock : Block
+    public abstract class BlockItem
     {
         /// <summary>
         /// The block that this item places.
         /// </summary>
-        public Type BlockType
-        {
-            get { return typeof(TBlock); }
-        }
+        public abstract Type BlockType { get; }
 
         public virtual LocString DisplayDescription
         {
@@ -43,7 +40,18 @@ namespace Eco.Gameplay.Items
         /// </summary>
         public virtual Type[] BlockTypes
         {
-            get { return new Type[] { typeof(TBlock) }; }
+            get { return new Type[] { this.BlockType }; }
+        }
+    }
+
+    /// <summary>
+    /// An item that places a block of type TBlock.
+    /// </summary>
+    public class BlockItem<TBlock> : BlockItem where TBlock : Block
+    {
+        public override Type BlockType
+        {
+            get { return typeof(TBlock); }
         }
     }
 
