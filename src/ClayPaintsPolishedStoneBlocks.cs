@@ -35,13 +35,11 @@ namespace Eco.Mods.TechTree
     using Eco.Gameplay.Players.Ladders;
     using Eco.Gameplay.Players.Mail;
     using Eco.Gameplay.Plugins;
-    using Eco.Gameplay.Property;
     using Eco.Gameplay.ProceduralTechTree;
     using Eco.Gameplay.Property.Ownerships;
     using Eco.Gameplay.Research;
     using Eco.Gameplay.Skills;
     using Eco.Gameplay.Stats;
-    using Eco.Gameplay.GameActions;
     using Eco.Gameplay.Systems.Chat;
     using Eco.Gameplay.Systems.Messaging.Chat;
     using Eco.Gameplay.Systems.Messaging.Chat.Channels;
@@ -51,7 +49,6 @@ namespace Eco.Mods.TechTree
     using Eco.Gameplay.Systems.Tooltip;
     using Eco.Gameplay.Systems.TextLinks;
     using Eco.Gameplay.Tooltip;
-    using Eco.Gameplay.Skills;
     using Eco.Gameplay.Civics.Elections;
     using Eco.Gameplay.Events;
     using Eco.EM.Artistry;
